@@ -14,6 +14,13 @@ namespace SkypePanel
         private SKYPE4COMLib.Skype skype;
         private SKYPE4COMLib.Call call;
 
+        public SkypeUserControl()
+        {
+            InitializeComponent();
+            this.skype = new SKYPE4COMLib.Skype();
+            this.skype.CallStatus += new SKYPE4COMLib.CallStatusEventHandler(this.skype_CallStatus);
+        }
+
         private void skype_CallStatus(SKYPE4COMLib.Call pCall, SKYPE4COMLib.TCallStatus Status)
         {
             // These statuses end the call, so the reference is dropped and hang-up disabled; any

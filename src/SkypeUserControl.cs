@@ -78,12 +78,13 @@ namespace SkypePanel
                     {
                         call.Finish();
                     }
-                    catch
+                    catch (Exception ex)
                     {
-
+                        MercatorApi.Api.Stop(ex.Message);
+                        return;
                     }
-                    // Cleared even when Finish throws, so the panel stops tracking a call it tried
-                    // to end.
+                    // Cleared once Finish is accepted; when it throws, the call may still run, so
+                    // the panel keeps it and hang-up stays enabled.
                     call = null;
 
                     this.pictureBoxEndCall.Enabled = false;
@@ -94,10 +95,12 @@ namespace SkypePanel
 
         private void pictureBoxEndCall_EnabledChanged(object sender, EventArgs e)
         {
+            Image replaced = this.pictureBoxEndCall.Image;
             if (this.pictureBoxEndCall.Enabled)
                 this.pictureBoxEndCall.Image = global::SkypePanel.Properties.Resources.endcall_enabled;
             else
                 this.pictureBoxEndCall.Image = global::SkypePanel.Properties.Resources.endcall_disabled;
+            replaced.Dispose();
         }
     }
 }

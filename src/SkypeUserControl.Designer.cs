@@ -31,9 +31,9 @@ namespace SkypePanel
         private void InitializeComponent()
         {
             this.labelStatus = new System.Windows.Forms.Label();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.pictureBoxLogo = new System.Windows.Forms.PictureBox();
             this.pictureBoxEndCall = new System.Windows.Forms.PictureBox();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxLogo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxEndCall)).BeginInit();
             this.SuspendLayout();
             // 
@@ -46,14 +46,14 @@ namespace SkypePanel
             this.labelStatus.Text = "labelStatus";
             this.labelStatus.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // pictureBox1
+            // pictureBoxLogo
             // 
-            this.pictureBox1.Image = global::SkypePanel.Properties.Resources.skype_logo;
-            this.pictureBox1.Location = new System.Drawing.Point(13, 6);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(109, 50);
-            this.pictureBox1.TabIndex = 0;
-            this.pictureBox1.TabStop = false;
+            this.pictureBoxLogo.Image = global::SkypePanel.Properties.Resources.skype_logo;
+            this.pictureBoxLogo.Location = new System.Drawing.Point(13, 6);
+            this.pictureBoxLogo.Name = "pictureBoxLogo";
+            this.pictureBoxLogo.Size = new System.Drawing.Size(109, 50);
+            this.pictureBoxLogo.TabIndex = 0;
+            this.pictureBoxLogo.TabStop = false;
             // 
             // pictureBoxEndCall
             // 
@@ -72,20 +72,20 @@ namespace SkypePanel
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.labelStatus);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.pictureBoxLogo);
             this.Controls.Add(this.pictureBoxEndCall);
             this.Name = "SkypeUserControl";
             this.PanelText = "Skype";
             this.Size = new System.Drawing.Size(626, 59);
             this.RibbonCustomMessage += new Mercator.RibbonCustomMessageHandler(this.SkypeUserControl_RibbonCustomMessage);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxLogo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxEndCall)).EndInit();
             this.ResumeLayout(false);
 
         }
         #endregion
 
-        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox pictureBoxLogo;
         private System.Windows.Forms.Label labelStatus;
         private System.Windows.Forms.PictureBox pictureBoxEndCall;
 
